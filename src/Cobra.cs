@@ -3,6 +3,7 @@ using UnityEngine;
 
 [Serializable]
 public partial class Cobra : MonoBehaviour {
+    public Animator cobra;
     public virtual void Start() {
     }
     /// <summary>
